@@ -7,8 +7,7 @@ namespace ScrollViewerTemplate
 	public partial class OriginalStyle: Window
 	{
 		/// <summary>
-		/// Only this window is created at startup, since App.xaml's StartupUri names
-		/// OriginalStyle.xaml.
+		/// App.xaml's StartupUri opens this window; App.OnStartup opens NewStyle.
 		/// </summary>
 		public OriginalStyle()
 		{

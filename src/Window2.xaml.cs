@@ -9,7 +9,7 @@ namespace ScrollViewerTemplate
 	public partial class NewStyle: Window
 	{
 		/// <summary>
-		/// Nothing shown creates this window; StartupUri opens only OriginalStyle.xaml.
+		/// App.OnStartup opens this window; StartupUri opens OriginalStyle.xaml.
 		/// </summary>
 		public NewStyle()
 		{
